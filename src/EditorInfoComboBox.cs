@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+
+namespace MovieEditor.Property
+{
+    public class EditorInfoComboBox : IKEditorExternInfo
+    {
+        public EditorInfoComboBox()
+        {
+        }
+
+        /// <summary>
+        /// Display keys, paired by index with objValueArr entries.
+        /// </summary>
+        public string[] strKeyArr;
+        public object[] objValueArr;
+    }
+}
