@@ -24,9 +24,11 @@ public class KMultiBitStateEditorTests : ITypeDescriptorContext, System.Windows.
 	}
 
 	[Fact]
-	public void EditValueAnswersMinusOneWithoutEditorTypeOrCustomDescriptor()
+	public void EditValueAnswersMinusOneWhenAPartIsMissing()
 	{
 		Assert.Equal(-1, Edit(Anchor(null)));
+		((CustomPropertyDescriptor)PropertyDescriptor).Property = null;
+		Assert.Equal(-1, Edit(PropertyDescriptor));
 		Assert.Equal(-1, Edit(TypeDescriptor.GetProperties(typeof(Control))["Anchor"]));
 	}
 
