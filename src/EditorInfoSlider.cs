@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace MovieEditor.Property
 {
     public class EditorInfoSlider : IKEditorExternInfo
