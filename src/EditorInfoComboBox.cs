@@ -2,10 +2,6 @@ namespace MovieEditor.Property
 {
     public class EditorInfoComboBox : IKEditorExternInfo
     {
-        public EditorInfoComboBox()
-        {
-        }
-
         /// <summary>
         /// Display keys, paired by index with objValueArr entries.
         /// </summary>
